@@ -2,6 +2,7 @@ using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace DaldeNex
@@ -25,6 +26,10 @@ namespace DaldeNex
             Message.BalloonTipText = "Uszkodzone elementy rejestru 4 Uszkodzone Pliki systemowe 1";
             Message.Icon = SystemIcons.Application;
             Message.ShowBalloonTip(500);
+            // The icon is disposed once its balloon closes or is clicked, after the event returns:
+            // under Mono the next balloon closes this one while it is being shown.
+            Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+            Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -73,6 +78,8 @@ namespace DaldeNex
                 Message.BalloonTipText = "Uszkodzone elementy rejestru 4 Uszkodzone Pliki systemowe 1";
                 Message.Icon = SystemIcons.Application;
                 Message.ShowBalloonTip(500);
+                Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+                Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
             }
 
             if (Operators.CompareString(TextBox1.Text, "mgh", false) == 0)
@@ -111,6 +118,8 @@ namespace DaldeNex
             Message.BalloonTipText = "Znaleziono Wirusa w tym pliku ";
             Message.Icon = SystemIcons.Application;
             Message.ShowBalloonTip(500);
+            Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+            Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
 
 
             // Stopping here makes the timer fire once per scan; the next Skanuj click starts it
@@ -127,6 +136,8 @@ namespace DaldeNex
             Message.BalloonTipText = "Włącz Antywirua Aby uniknąć wirusów";
             Message.Icon = SystemIcons.Application;
             Message.ShowBalloonTip(500);
+            Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+            Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
 
             // Button5 and Button6 share one location, so exactly one of them is visible at a time.
             Button5.Hide();
