@@ -26,10 +26,8 @@ namespace DaldeNex
             Message.BalloonTipText = "Uszkodzone elementy rejestru 4 Uszkodzone Pliki systemowe 1";
             Message.Icon = SystemIcons.Application;
             Message.ShowBalloonTip(500);
-            // The icon is disposed once its balloon closes or is clicked, after the event returns:
-            // under Mono the next balloon closes this one while it is being shown.
-            Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
-            Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+            Message.BalloonTipClosed += Message_BalloonTipDone;
+            Message.BalloonTipClicked += Message_BalloonTipDone;
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -78,8 +76,8 @@ namespace DaldeNex
                 Message.BalloonTipText = "Uszkodzone elementy rejestru 4 Uszkodzone Pliki systemowe 1";
                 Message.Icon = SystemIcons.Application;
                 Message.ShowBalloonTip(500);
-                Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
-                Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+                Message.BalloonTipClosed += Message_BalloonTipDone;
+                Message.BalloonTipClicked += Message_BalloonTipDone;
             }
 
             if (Operators.CompareString(TextBox1.Text, "mgh", false) == 0)
@@ -118,8 +116,8 @@ namespace DaldeNex
             Message.BalloonTipText = "Znaleziono Wirusa w tym pliku ";
             Message.Icon = SystemIcons.Application;
             Message.ShowBalloonTip(500);
-            Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
-            Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+            Message.BalloonTipClosed += Message_BalloonTipDone;
+            Message.BalloonTipClicked += Message_BalloonTipDone;
 
 
             // Stopping here makes the timer fire once per scan; the next Skanuj click starts it
@@ -136,14 +134,21 @@ namespace DaldeNex
             Message.BalloonTipText = "Włącz Antywirua Aby uniknąć wirusów";
             Message.Icon = SystemIcons.Application;
             Message.ShowBalloonTip(500);
-            Message.BalloonTipClosed += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
-            Message.BalloonTipClicked += delegate { SynchronizationContext.Current.Post(delegate { Message.Dispose(); }, null); };
+            Message.BalloonTipClosed += Message_BalloonTipDone;
+            Message.BalloonTipClicked += Message_BalloonTipDone;
 
             // Button5 and Button6 share one location, so exactly one of them is visible at a time.
             Button5.Hide();
             Button6.Show();
 
             TextBox1.Text = "Ochrona wyłączona";
+        }
+
+        // Disposes a balloon's icon once the balloon closes or is clicked, after the event returns:
+        // under Mono the next balloon closes this one while it is being shown.
+        private void Message_BalloonTipDone(object sender, EventArgs e)
+        {
+            SynchronizationContext.Current.Post(delegate { ((NotifyIcon)sender).Dispose(); }, null);
         }
 
         private void Form1_Load(object sender, EventArgs e)
